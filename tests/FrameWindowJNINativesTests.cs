@@ -62,10 +62,16 @@ public class FrameWindowJNINativesTests
     public void ErrorsBecomeAJavaExceptionAndNoManagedOne()
     {
         var error = new StringWriter();
+        var stderr = Console.Error;
         Console.SetError(error);
-        FrameWindowJNINatives.Java_FrameWindow_dispose(0, 0, 0);
-        Assert.Equal(0, FrameWindowJNINatives.Java_FrameWindow_create(0, 0));
-        Console.SetError(new StreamWriter(Console.OpenStandardError()) { AutoFlush = true });
+        int peer;
+        try
+        {
+            FrameWindowJNINatives.Java_FrameWindow_dispose(0, 0, 0);
+            peer = FrameWindowJNINatives.Java_FrameWindow_create(0, 0);
+        }
+        finally { Console.SetError(stderr); }
+        Assert.Equal(0, peer);
         var expected = "Exception in thread \"main\" java.lang.Exception: Exception in Native Code";
         Assert.Equal(new[] { expected, expected }, error.ToString().Split('\n').Where(l => l != ""));
     }
