@@ -21,13 +21,13 @@ namespace ObjectOrientedJNI_CS
             }
         }
         /// <summary>
-        /// p0 is the handle that create returned.
+        /// peer is the handle that create returned.
         /// </summary>
-        public static void Java_FrameWindow_dispose(int env, int obj, int p0)
+        public static void Java_FrameWindow_dispose(int env, int obj, int peer)
         {
             try
             {
-                new FrameWindowJNINImpl(new JObject(obj)).dispose(p0);
+                new FrameWindowJNINImpl(new JObject(obj)).dispose(peer);
             }
             catch (Exception)
             {

@@ -8,7 +8,7 @@ namespace ObjectOrientedJNI_CS
        /// The returned int is the handle Java later passes to dispose.
        /// </summary>
        public abstract int create();
-       public abstract void dispose(int p0);
+       public abstract void dispose(int peer);
        public FrameWindowJNIProxy(JObject o) : base(o) {}
    }
 }
