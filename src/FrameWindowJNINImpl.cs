@@ -22,7 +22,7 @@ namespace ObjectOrientedJNI_CS
         public override void dispose(int peer)
         {
             // peer must be a value create returned.
-            Component c = (Component) (new GlobalReference((long)peer, false)).Object;
+            Component c = (Component) (new GlobalReference(peer, false)).Object;
             c.Dispose();
         }
     
